@@ -292,6 +292,8 @@ namespace Bedienprogramm_Laborsenken_V2x
 
         private void numericEdit_k2l_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
+            if (e.KeyChar == '\r') k2l_abfragen = true;
+            else k2l_abfragen = false;
         }
 
         private void numericEdit_k3f_ValueChanged(object sender, System.EventArgs e)
