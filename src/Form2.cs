@@ -546,6 +546,7 @@ namespace Bedienprogramm_Laborsenken_V2x
                     this.timer1.Enabled = false;
                     MessageBox.Show("Zuviele Fehlermeldungen. Programm wird beendet.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Close();
+                    return;
                 }
                 // Queued commands come before polling. While s_senden holds text, each tick sends
                 // one queued command and leaves zaehler_timer1 unchanged, so polling picks up at
