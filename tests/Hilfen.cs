@@ -107,7 +107,12 @@ namespace Bedienprogramm_Laborsenken_V2x.Tests
 
         public T feld<T>(string name)
         {
-            return (T)typeof(Form2).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this.form);
+            return feld<T>(this.form, name);
+        }
+
+        public static T feld<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         public void aufrufen(string methode, params object[] argumente)
@@ -156,14 +161,14 @@ namespace Bedienprogramm_Laborsenken_V2x.Tests
             typeof(Control).GetMethod("OnMouse" + ereignis, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, 8, 0) });
         }
 
-        public static void warten(Func<bool> bedingung)
+        public static void warten(Func<bool> bedingung, string worauf = null)
         {
             for (int i = 0; i < 300 && !bedingung(); i++)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            Assert.True(bedingung());
+            Assert.True(bedingung(), worauf);
         }
 
         public void Dispose()
