@@ -56,6 +56,11 @@ namespace NationalInstruments.UI.WindowsForms
                     this.leds.Add(led);
                     this.Controls.Add(led);
                 }
+                while (this.leds.Count > value)
+                {
+                    this.Controls.Remove(this.leds[value]);
+                    this.leds.RemoveAt(value);
+                }
                 this.Size = new Size(20, 20 * value);
             }
         }
