@@ -81,11 +81,12 @@ namespace Bedienprogramm_Laborsenken_V2x
         {
             try
             {
-                for (int i = 0; i < this.textBox_punkte.Lines.Length; i++)
+                string[] zeilen = this.textBox_punkte.Lines;
+                for (int i = 0; i < zeilen.Length; i++)
                 {
                     double wert;
-                    if (!double.TryParse(this.textBox_punkte.Lines[i], out wert))
-                        throw new Exception("Zeile " + (i + 1).ToString() + " ist keine Zahl: " + this.textBox_punkte.Lines[i]);
+                    if (!double.TryParse(zeilen[i], out wert))
+                        throw new Exception("Zeile " + (i + 1).ToString() + " ist keine Zahl: " + zeilen[i]);
                     this.serialPort1.Write("kp " + (this.numericEdit_erster_punkt.Value + i).ToString() + " " + Math.Round(wert * GlobalRef.teiler_id).ToString(CultureInfo.InvariantCulture) + "\r");
                 }
                 // A set command gets no reply; the device only answers one it doesn't know.
