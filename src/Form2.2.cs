@@ -332,6 +332,7 @@ namespace Bedienprogramm_Laborsenken_V2x
             Form3 Form3 = new Form3();
             this.AddOwnedForm(Form3);
             Form3.ShowDialog();			// Aufruf des Kurven-Bearbeitungsformulars
+            Form3.Dispose();
             // Reached only after Form3 has been closed.
             port_oeffnen();
         }

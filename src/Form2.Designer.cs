@@ -1475,6 +1475,14 @@ namespace Bedienprogramm_Laborsenken_V2x
 
         private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            // The port raises this on a thread of its own; the reply is read and shown on the window's thread.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort1_DataReceived), sender, e);
+                return;
+            }
+            // A call queued before the port was closed, or after its bytes were read, has nothing to read.
+            if (!this.serialPort1.IsOpen || this.serialPort1.BytesToRead == 0) return;
             int i, k, m, n;
             double d;
             string[] so = new string[100000];

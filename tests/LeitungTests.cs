@@ -92,8 +92,12 @@ namespace Bedienprogramm_Laborsenken_V2x.Tests
         public void antworten_erscheinen_in_feldern_zeigern_leds_und_knoepfen()
         {
             this.starten();
+            int faden = 0;
+            this.feld<NumericEdit>("numericEdit_ii").ValueChanged += (sender, e) => faden = Thread.CurrentThread.ManagedThreadId;
             this.antworten("ii=1234\n", () => this.feld<NumericEdit>("numericEdit_ii").Value == 1.234);
             Assert.Equal(1.234, this.feld<Meter>("meter_ii").Value);
+            // Replies are shown from the window's own thread.
+            Assert.Equal(Thread.CurrentThread.ManagedThreadId, faden);
 
             // A reply split over two reads is joined.
             this.geraet.senden("ui=12");
