@@ -1485,8 +1485,8 @@ namespace Bedienprogramm_Laborsenken_V2x
             if (!this.serialPort1.IsOpen || this.serialPort1.BytesToRead == 0) return;
             int i, k, m, n;
             double d;
-            string[] so = new string[100000];
-            char[] ch = new char[1000];
+            string[] so;
+            char[] ch;
 
             //bringe zunächst die erhaltene Antwort auf Vordermann
             s += this.serialPort1.ReadExisting();
@@ -1522,7 +1522,7 @@ namespace Bedienprogramm_Laborsenken_V2x
                         {
                             ch = so[i].Substring(k - 1, so[i].Length - k).ToCharArray();
 
-                            d = 0f;
+                            d = 0;
                             for (m = 0; m <= (ch.GetUpperBound(0)); m++)
                             {
                                 if (ch[m] == 'u') d /= 1000 * 1000;//umrechnungen für Hilfsvariable d
@@ -1537,59 +1537,59 @@ namespace Bedienprogramm_Laborsenken_V2x
                             n = (int)d;
                             if (so[i].StartsWith("ii="))
                             {
-                                numericEdit_ii.Value = (double)d / GlobalRef.teiler_id; meter_ii.Value = (double)d / GlobalRef.teiler_id;
+                                numericEdit_ii.Value = d / GlobalRef.teiler_id; meter_ii.Value = d / GlobalRef.teiler_id;
                             }
                             else if (so[i].StartsWith("ui="))
                             {
-                                numericEdit_ui.Value = (double)d / 1000; meter_ui.Value = (double)d / 1000;
+                                numericEdit_ui.Value = d / 1000; meter_ui.Value = d / 1000;
                             }
                             else if (so[i].StartsWith("ri="))
                             {
-                                numericEdit_ri.Value = (double)d / 10000; meter_ri.Value = (double)d / 10000;
+                                numericEdit_ri.Value = d / 10000; meter_ri.Value = d / 10000;
                             }
                             else if (so[i].StartsWith("pi="))
                             {
-                                numericEdit_pi.Value = (double)d / 1000; meter_pi.Value = (double)d / 1000;
+                                numericEdit_pi.Value = d / 1000; meter_pi.Value = d / 1000;
                             }
                             else if (so[i].StartsWith("umess="))
                             {
-                                numericEdit_umess.Value = (double)d / 1000; meter_umess.Value = (double)d / 1000;
+                                numericEdit_umess.Value = d / 1000; meter_umess.Value = d / 1000;
                             }
                             else if (so[i].StartsWith("id="))
                             {
                                 numericEdit_id.ValueChanged -= new System.EventHandler(this.numericEdit_id_ValueChanged);
-                                numericEdit_id.Value = (double)d / GlobalRef.teiler_id; slide_id.Value = (double)d / GlobalRef.teiler_id;
+                                numericEdit_id.Value = d / GlobalRef.teiler_id; slide_id.Value = d / GlobalRef.teiler_id;
                                 numericEdit_id.ValueChanged += new System.EventHandler(this.numericEdit_id_ValueChanged);
                             }
                             else if (so[i].StartsWith("is="))
                             {
                                 numericEdit_is.ValueChanged -= new System.EventHandler(this.numericEdit_is_ValueChanged);
-                                numericEdit_is.Value = (double)d / GlobalRef.teiler_id; slide_is.Value = (double)d / GlobalRef.teiler_id;
+                                numericEdit_is.Value = d / GlobalRef.teiler_id; slide_is.Value = d / GlobalRef.teiler_id;
                                 numericEdit_is.ValueChanged += new System.EventHandler(this.numericEdit_is_ValueChanged);
                             }
                             else if (so[i].StartsWith("u="))
                             {
                                 numericEdit_u.ValueChanged -= new System.EventHandler(this.numericEdit_u_ValueChanged);
-                                numericEdit_u.Value = (double)d / 1000; slide_u.Value = (double)d / 1000;
+                                numericEdit_u.Value = d / 1000; slide_u.Value = d / 1000;
                                 numericEdit_u.ValueChanged += new System.EventHandler(this.numericEdit_u_ValueChanged);
                             }
                             else if (so[i].StartsWith("r="))
                             {
                                 numericEdit_r.ValueChanged -= new System.EventHandler(this.numericEdit_r_ValueChanged);
-                                numericEdit_r.Value = (double)d / 10000; this.slide_r.Value = (double)d / 10000;
+                                numericEdit_r.Value = d / 10000; this.slide_r.Value = d / 10000;
                                 this.button_r_unendlich.BackColor = System.Drawing.SystemColors.Control;
                                 numericEdit_r.ValueChanged += new System.EventHandler(this.numericEdit_r_ValueChanged);
                             }
                             else if (so[i].StartsWith("p="))
                             {
                                 numericEdit_p.ValueChanged -= new System.EventHandler(this.numericEdit_p_ValueChanged);
-                                numericEdit_p.Value = (double)d / GlobalRef.teiler_p; slide_p.Value = (double)d / GlobalRef.teiler_p;
+                                numericEdit_p.Value = d / GlobalRef.teiler_p; slide_p.Value = d / GlobalRef.teiler_p;
                                 numericEdit_p.ValueChanged += new System.EventHandler(this.numericEdit_p_ValueChanged);
                             }
                             else if (so[i].StartsWith("fid="))
                             {
                                 numericEdit_fid.ValueChanged -= new System.EventHandler(this.numericEdit_fid_ValueChanged);
-                                numericEdit_fid.Value = (double)d;
+                                numericEdit_fid.Value = d;
                                 numericEdit_fid.ValueChanged += new System.EventHandler(this.numericEdit_fid_ValueChanged);
                             }
                             else if (so[i].StartsWith("pf=aktiv")) this.radioButton_pf_on.Checked = true;
@@ -1641,122 +1641,122 @@ namespace Bedienprogramm_Laborsenken_V2x
                             else if (so[i].StartsWith("k1f="))
                             {
                                 numericEdit_k1f.ValueChanged -= new System.EventHandler(this.numericEdit_k1f_ValueChanged);
-                                numericEdit_k1f.Value = (double)d;
+                                numericEdit_k1f.Value = d;
                                 numericEdit_k1f.ValueChanged += new System.EventHandler(this.numericEdit_k1f_ValueChanged);
                             }
                             else if (so[i].StartsWith("k1l="))
                             {
                                 numericEdit_k1l.ValueChanged -= new System.EventHandler(this.numericEdit_k1l_ValueChanged);
-                                numericEdit_k1l.Value = (double)d;
+                                numericEdit_k1l.Value = d;
                                 numericEdit_k1l.ValueChanged += new System.EventHandler(this.numericEdit_k1l_ValueChanged);
                             }
                             else if (so[i].StartsWith("k2f="))
                             {
                                 numericEdit_k2f.ValueChanged -= new System.EventHandler(this.numericEdit_k2f_ValueChanged);
-                                numericEdit_k2f.Value = (double)d;
+                                numericEdit_k2f.Value = d;
                                 numericEdit_k2f.ValueChanged += new System.EventHandler(this.numericEdit_k2f_ValueChanged);
                             }
                             else if (so[i].StartsWith("k2l="))
                             {
                                 numericEdit_k2l.ValueChanged -= new System.EventHandler(this.numericEdit_k2l_ValueChanged);
-                                numericEdit_k2l.Value = (double)d;
+                                numericEdit_k2l.Value = d;
                                 numericEdit_k2l.ValueChanged += new System.EventHandler(this.numericEdit_k2l_ValueChanged);
                             }
                             else if (so[i].StartsWith("k3f="))
                             {
                                 numericEdit_k3f.ValueChanged -= new System.EventHandler(this.numericEdit_k3f_ValueChanged);
-                                numericEdit_k3f.Value = (double)d;
+                                numericEdit_k3f.Value = d;
                                 numericEdit_k3f.ValueChanged += new System.EventHandler(this.numericEdit_k3f_ValueChanged);
                             }
                             else if (so[i].StartsWith("k3l="))
                             {
                                 numericEdit_k3l.ValueChanged -= new System.EventHandler(this.numericEdit_k3l_ValueChanged);
-                                numericEdit_k3l.Value = (double)d;
+                                numericEdit_k3l.Value = d;
                                 numericEdit_k3l.ValueChanged += new System.EventHandler(this.numericEdit_k3l_ValueChanged);
                             }
                             else if (so[i].StartsWith("tid="))
                             {
                                 numericEdit_tid.ValueChanged -= new System.EventHandler(this.numericEdit_tid_ValueChanged);
-                                numericEdit_tid.Value = (double)d / GlobalRef.teiler_id;
+                                numericEdit_tid.Value = d / GlobalRef.teiler_id;
                                 numericEdit_tid.ValueChanged += new System.EventHandler(this.numericEdit_tid_ValueChanged);
                             }
                             else if (so[i].StartsWith("tr="))
                             {
                                 numericEdit_tr.ValueChanged -= new System.EventHandler(this.numericEdit_tr_ValueChanged);
-                                numericEdit_tr.Value = (double)d / 10000;
+                                numericEdit_tr.Value = d / 10000;
                                 this.button_tr_unendlich.BackColor = System.Drawing.SystemColors.Control;
                                 numericEdit_tr.ValueChanged += new System.EventHandler(this.numericEdit_tr_ValueChanged);
                             }
                             else if (so[i].StartsWith("kw="))
                             {
                                 numericEdit_kw.ValueChanged -= new System.EventHandler(this.numericEdit_kw_ValueChanged);
-                                numericEdit_kw.Value = (double)d;
+                                numericEdit_kw.Value = d;
                                 numericEdit_kw.ValueChanged += new System.EventHandler(this.numericEdit_kw_ValueChanged);
                             }
                             else if (so[i].StartsWith("tsidzw="))
                             {
                                 numericEdit_tsidzw.ValueChanged -= new System.EventHandler(this.numericEdit_tsidzw_ValueChanged);
-                                numericEdit_tsidzw.Value = (double)d;
+                                numericEdit_tsidzw.Value = d;
                                 numericEdit_tsidzw.ValueChanged += new System.EventHandler(this.numericEdit_tsidzw_ValueChanged);
                             }
                             else if (so[i].StartsWith("tsidza="))
                             {
                                 numericEdit_tsidza.ValueChanged -= new System.EventHandler(this.numericEdit_tsidza_ValueChanged);
-                                numericEdit_tsidza.Value = (double)d;
+                                numericEdit_tsidza.Value = d;
                                 numericEdit_tsidza.ValueChanged += new System.EventHandler(this.numericEdit_tsidza_ValueChanged);
                             }
                             else if (so[i].StartsWith("tsidp="))
                             {
                                 numericEdit_tsidp.ValueChanged -= new System.EventHandler(this.numericEdit_tsidp_ValueChanged);
-                                numericEdit_tsidp.Value = (double)d;
+                                numericEdit_tsidp.Value = d;
                                 numericEdit_tsidp.ValueChanged += new System.EventHandler(this.numericEdit_tsidp_ValueChanged);
                             }
                             else if (so[i].StartsWith("tsida="))
                             {
                                 numericEdit_tsida.ValueChanged -= new System.EventHandler(this.numericEdit_tsida_ValueChanged);
-                                numericEdit_tsida.Value = (double)d / GlobalRef.teiler_id;
+                                numericEdit_tsida.Value = d / GlobalRef.teiler_id;
                                 numericEdit_tsida.ValueChanged += new System.EventHandler(this.numericEdit_tsida_ValueChanged);
                             }
                             else if (so[i].StartsWith("tzma="))
                             {
                                 numericEdit_tzma.ValueChanged -= new System.EventHandler(this.numericEdit_tzma_ValueChanged);
-                                numericEdit_tzma.Value = (double)d;
+                                numericEdit_tzma.Value = d;
                                 numericEdit_tzma.ValueChanged += new System.EventHandler(this.numericEdit_tzma_ValueChanged);
                             }
                             else if (so[i].StartsWith("tzme="))
                             {
                                 numericEdit_tzme.ValueChanged -= new System.EventHandler(this.numericEdit_tzme_ValueChanged);
-                                numericEdit_tzme.Value = (double)d;
+                                numericEdit_tzme.Value = d;
                                 numericEdit_tzme.ValueChanged += new System.EventHandler(this.numericEdit_tzme_ValueChanged);
                             }
                             else if (so[i].StartsWith("tabz="))
                             {
                                 numericEdit_tabz.ValueChanged -= new System.EventHandler(this.numericEdit_tabz_ValueChanged);
-                                numericEdit_tabz.Value = (double)d;
+                                numericEdit_tabz.Value = d;
                                 numericEdit_tabz.ValueChanged += new System.EventHandler(this.numericEdit_tabz_ValueChanged);
                             }
                             else if (so[i].StartsWith("t1zw="))
                             {
                                 numericEdit_t1zw.ValueChanged -= new System.EventHandler(this.numericEdit_t1zw_ValueChanged);
-                                numericEdit_t1zw.Value = (double)d;
+                                numericEdit_t1zw.Value = d;
                                 numericEdit_t1zw.ValueChanged += new System.EventHandler(this.numericEdit_t1zw_ValueChanged);
                             }
                             else if (so[i].StartsWith("t1za="))
                             {
                                 numericEdit_t1za.ValueChanged -= new System.EventHandler(this.numericEdit_t1za_ValueChanged);
-                                numericEdit_t1za.Value = (double)d;
+                                numericEdit_t1za.Value = d;
                                 numericEdit_t1za.ValueChanged += new System.EventHandler(this.numericEdit_t1za_ValueChanged);
                             }
                             else if (so[i].StartsWith("t2zw="))
                             {
                                 numericEdit_t2zw.ValueChanged -= new System.EventHandler(this.numericEdit_t2zw_ValueChanged);
-                                numericEdit_t2zw.Value = (double)d;
+                                numericEdit_t2zw.Value = d;
                                 numericEdit_t2zw.ValueChanged += new System.EventHandler(this.numericEdit_t2zw_ValueChanged);
                             }
                             else if (so[i].StartsWith("t2za="))
                             {
                                 numericEdit_t2za.ValueChanged -= new System.EventHandler(this.numericEdit_t2za_ValueChanged);
-                                numericEdit_t2za.Value = (double)d;
+                                numericEdit_t2za.Value = d;
                                 numericEdit_t2za.ValueChanged += new System.EventHandler(this.numericEdit_t2za_ValueChanged);
                             }
                             else if (so[i].StartsWith("tl="))
@@ -1768,13 +1768,13 @@ namespace Bedienprogramm_Laborsenken_V2x
                             else if (so[i].StartsWith("trig1sw="))
                             {
                                 numericEdit_trig1sw.ValueChanged -= new System.EventHandler(this.numericEdit_trig1sw_ValueChanged);
-                                numericEdit_trig1sw.Value = (double)d / 1000;
+                                numericEdit_trig1sw.Value = d / 1000;
                                 numericEdit_trig1sw.ValueChanged += new System.EventHandler(this.numericEdit_trig1sw_ValueChanged);
                             }
                             else if (so[i].StartsWith("trig2sw="))
                             {
                                 numericEdit_trig2sw.ValueChanged -= new System.EventHandler(this.numericEdit_trig2sw_ValueChanged);
-                                numericEdit_trig2sw.Value = (double)d / 1000;
+                                numericEdit_trig2sw.Value = d / 1000;
                                 numericEdit_trig2sw.ValueChanged += new System.EventHandler(this.numericEdit_trig2sw_ValueChanged);
                             }
                             else if (so[i].StartsWith("trig="))
