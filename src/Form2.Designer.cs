@@ -1485,21 +1485,21 @@ namespace Bedienprogramm_Laborsenken_V2x
             if (!this.serialPort1.IsOpen || this.serialPort1.BytesToRead == 0) return;
             int i, k, m, n;
             double d;
-            string[] so;
+            string[] zeilen;
             char[] ch;
 
             //bringe zunächst die erhaltene Antwort auf Vordermann
-            s += this.serialPort1.ReadExisting();
-            if (s.EndsWith("\n")) s += "\r";//Zeilentrenner und Prompt starte eine neue Zeile
-            so = s.Split('\r');//trenne die eintreffenden Zeilen
-            s = "";
+            s_empfangen += this.serialPort1.ReadExisting();
+            if (s_empfangen.EndsWith("\n")) s_empfangen += "\r";//Zeilentrenner und Prompt starte eine neue Zeile
+            zeilen = s_empfangen.Split('\r');//trenne die eintreffenden Zeilen
+            s_empfangen = "";
             //dann suche in der Parameterliste den zugehörigen Eintrag und aktualisiere
-            for (i = 0; i < so.Length; i++)
+            for (i = 0; i < zeilen.Length; i++)
             {
-                if (so[i].EndsWith("\n"))
+                if (zeilen[i].EndsWith("\n"))
                 {
-                    if (so[i] == "Befehl unbekannt\n") fehler_kommunikation++;
-                    else if (so[i].StartsWith("r >\n"))
+                    if (zeilen[i] == "Befehl unbekannt\n") fehler_kommunikation++;
+                    else if (zeilen[i].StartsWith("r >\n"))
                     {
                         numericEdit_r.ValueChanged -= new System.EventHandler(this.numericEdit_r_ValueChanged);
                         this.numericEdit_r.Value = 6; this.slide_r.Value = 6;
@@ -1507,7 +1507,7 @@ namespace Bedienprogramm_Laborsenken_V2x
                         this.button_r_unendlich.BackColor = System.Drawing.Color.DarkGreen;
                         numericEdit_r.ValueChanged += new System.EventHandler(this.numericEdit_r_ValueChanged);
                     }
-                    else if (so[i].StartsWith("tr >\n"))
+                    else if (zeilen[i].StartsWith("tr >\n"))
                     {
                         numericEdit_tr.ValueChanged -= new System.EventHandler(this.numericEdit_tr_ValueChanged);
                         this.numericEdit_tr.Value = 6;
@@ -1517,10 +1517,10 @@ namespace Bedienprogramm_Laborsenken_V2x
                     }
                     else
                     {
-                        k = so[i].IndexOf("=", 0) + 2;
+                        k = zeilen[i].IndexOf("=", 0) + 2;
                         if (k >= 0)
                         {
-                            ch = so[i].Substring(k - 1, so[i].Length - k).ToCharArray();
+                            ch = zeilen[i].Substring(k - 1, zeilen[i].Length - k).ToCharArray();
 
                             d = 0;
                             for (m = 0; m <= (ch.GetUpperBound(0)); m++)
@@ -1535,72 +1535,72 @@ namespace Bedienprogramm_Laborsenken_V2x
                                 }
                             }
                             n = (int)d;
-                            if (so[i].StartsWith("ii="))
+                            if (zeilen[i].StartsWith("ii="))
                             {
                                 numericEdit_ii.Value = d / GlobalRef.teiler_id; meter_ii.Value = d / GlobalRef.teiler_id;
                             }
-                            else if (so[i].StartsWith("ui="))
+                            else if (zeilen[i].StartsWith("ui="))
                             {
                                 numericEdit_ui.Value = d / 1000; meter_ui.Value = d / 1000;
                             }
-                            else if (so[i].StartsWith("ri="))
+                            else if (zeilen[i].StartsWith("ri="))
                             {
                                 numericEdit_ri.Value = d / 10000; meter_ri.Value = d / 10000;
                             }
-                            else if (so[i].StartsWith("pi="))
+                            else if (zeilen[i].StartsWith("pi="))
                             {
                                 numericEdit_pi.Value = d / 1000; meter_pi.Value = d / 1000;
                             }
-                            else if (so[i].StartsWith("umess="))
+                            else if (zeilen[i].StartsWith("umess="))
                             {
                                 numericEdit_umess.Value = d / 1000; meter_umess.Value = d / 1000;
                             }
-                            else if (so[i].StartsWith("id="))
+                            else if (zeilen[i].StartsWith("id="))
                             {
                                 numericEdit_id.ValueChanged -= new System.EventHandler(this.numericEdit_id_ValueChanged);
                                 numericEdit_id.Value = d / GlobalRef.teiler_id; slide_id.Value = d / GlobalRef.teiler_id;
                                 numericEdit_id.ValueChanged += new System.EventHandler(this.numericEdit_id_ValueChanged);
                             }
-                            else if (so[i].StartsWith("is="))
+                            else if (zeilen[i].StartsWith("is="))
                             {
                                 numericEdit_is.ValueChanged -= new System.EventHandler(this.numericEdit_is_ValueChanged);
                                 numericEdit_is.Value = d / GlobalRef.teiler_id; slide_is.Value = d / GlobalRef.teiler_id;
                                 numericEdit_is.ValueChanged += new System.EventHandler(this.numericEdit_is_ValueChanged);
                             }
-                            else if (so[i].StartsWith("u="))
+                            else if (zeilen[i].StartsWith("u="))
                             {
                                 numericEdit_u.ValueChanged -= new System.EventHandler(this.numericEdit_u_ValueChanged);
                                 numericEdit_u.Value = d / 1000; slide_u.Value = d / 1000;
                                 numericEdit_u.ValueChanged += new System.EventHandler(this.numericEdit_u_ValueChanged);
                             }
-                            else if (so[i].StartsWith("r="))
+                            else if (zeilen[i].StartsWith("r="))
                             {
                                 numericEdit_r.ValueChanged -= new System.EventHandler(this.numericEdit_r_ValueChanged);
                                 numericEdit_r.Value = d / 10000; this.slide_r.Value = d / 10000;
                                 this.button_r_unendlich.BackColor = System.Drawing.SystemColors.Control;
                                 numericEdit_r.ValueChanged += new System.EventHandler(this.numericEdit_r_ValueChanged);
                             }
-                            else if (so[i].StartsWith("p="))
+                            else if (zeilen[i].StartsWith("p="))
                             {
                                 numericEdit_p.ValueChanged -= new System.EventHandler(this.numericEdit_p_ValueChanged);
                                 numericEdit_p.Value = d / GlobalRef.teiler_p; slide_p.Value = d / GlobalRef.teiler_p;
                                 numericEdit_p.ValueChanged += new System.EventHandler(this.numericEdit_p_ValueChanged);
                             }
-                            else if (so[i].StartsWith("fid="))
+                            else if (zeilen[i].StartsWith("fid="))
                             {
                                 numericEdit_fid.ValueChanged -= new System.EventHandler(this.numericEdit_fid_ValueChanged);
                                 numericEdit_fid.Value = d;
                                 numericEdit_fid.ValueChanged += new System.EventHandler(this.numericEdit_fid_ValueChanged);
                             }
-                            else if (so[i].StartsWith("pf=aktiv")) this.radioButton_pf_on.Checked = true;
-                            else if (so[i].StartsWith("pf=deaktiv")) this.radioButton_pf_off.Checked = true;
-                            else if (so[i].StartsWith("pn="))
+                            else if (zeilen[i].StartsWith("pf=aktiv")) this.radioButton_pf_on.Checked = true;
+                            else if (zeilen[i].StartsWith("pf=deaktiv")) this.radioButton_pf_off.Checked = true;
+                            else if (zeilen[i].StartsWith("pn="))
                             {
                                 if ((n & 1) == 0) radioButton_pn_auto.Checked = true;
                                 else if ((n & 2) == 0) radioButton_pn_on.Checked = true;
                                 else radioButton_pn_off.Checked = true;
                             }
-                            else if (so[i].StartsWith("m1="))
+                            else if (zeilen[i].StartsWith("m1="))
                             {
                                 if ((n & 1) != 0) this.led_u.Value = true; else this.led_u.Value = false;
                                 if ((n & 4) != 0) this.led_id.Value = true; else this.led_id.Value = false;
@@ -1612,7 +1612,7 @@ namespace Bedienprogramm_Laborsenken_V2x
                                 if ((n & 1024) != 0) this.radioButton_shutd_on.Checked = true; else radioButton_shutd_off.Checked = true;
                                 if ((n & 2048) != 0) this.radioButton_sense_on.Checked = true; else radioButton_sense_off.Checked = true;
                             }
-                            else if (so[i].StartsWith("km="))
+                            else if (zeilen[i].StartsWith("km="))
                             {
                                 if ((n & 0x0003) != 0) this.ledArray_aktion1[0].Value = true; else this.ledArray_aktion1[0].Value = false;
                                 if ((n & 0x0010) != 0) this.ledArray_aktion1[1].Value = true; else this.ledArray_aktion1[1].Value = false;
@@ -1638,153 +1638,153 @@ namespace Bedienprogramm_Laborsenken_V2x
                                 if (((n & 0x400) == 0x0) && ((n & 0x70) != 0x0)) this.ledArray_aktion5[0].Value = true; else this.ledArray_aktion5[0].Value = false;
                                 if (((n & 0x400) == 0x400) && ((n & 0x70) != 0x0)) this.ledArray_aktion5[1].Value = true; else this.ledArray_aktion5[1].Value = false;
                             }
-                            else if (so[i].StartsWith("k1f="))
+                            else if (zeilen[i].StartsWith("k1f="))
                             {
                                 numericEdit_k1f.ValueChanged -= new System.EventHandler(this.numericEdit_k1f_ValueChanged);
                                 numericEdit_k1f.Value = d;
                                 numericEdit_k1f.ValueChanged += new System.EventHandler(this.numericEdit_k1f_ValueChanged);
                             }
-                            else if (so[i].StartsWith("k1l="))
+                            else if (zeilen[i].StartsWith("k1l="))
                             {
                                 numericEdit_k1l.ValueChanged -= new System.EventHandler(this.numericEdit_k1l_ValueChanged);
                                 numericEdit_k1l.Value = d;
                                 numericEdit_k1l.ValueChanged += new System.EventHandler(this.numericEdit_k1l_ValueChanged);
                             }
-                            else if (so[i].StartsWith("k2f="))
+                            else if (zeilen[i].StartsWith("k2f="))
                             {
                                 numericEdit_k2f.ValueChanged -= new System.EventHandler(this.numericEdit_k2f_ValueChanged);
                                 numericEdit_k2f.Value = d;
                                 numericEdit_k2f.ValueChanged += new System.EventHandler(this.numericEdit_k2f_ValueChanged);
                             }
-                            else if (so[i].StartsWith("k2l="))
+                            else if (zeilen[i].StartsWith("k2l="))
                             {
                                 numericEdit_k2l.ValueChanged -= new System.EventHandler(this.numericEdit_k2l_ValueChanged);
                                 numericEdit_k2l.Value = d;
                                 numericEdit_k2l.ValueChanged += new System.EventHandler(this.numericEdit_k2l_ValueChanged);
                             }
-                            else if (so[i].StartsWith("k3f="))
+                            else if (zeilen[i].StartsWith("k3f="))
                             {
                                 numericEdit_k3f.ValueChanged -= new System.EventHandler(this.numericEdit_k3f_ValueChanged);
                                 numericEdit_k3f.Value = d;
                                 numericEdit_k3f.ValueChanged += new System.EventHandler(this.numericEdit_k3f_ValueChanged);
                             }
-                            else if (so[i].StartsWith("k3l="))
+                            else if (zeilen[i].StartsWith("k3l="))
                             {
                                 numericEdit_k3l.ValueChanged -= new System.EventHandler(this.numericEdit_k3l_ValueChanged);
                                 numericEdit_k3l.Value = d;
                                 numericEdit_k3l.ValueChanged += new System.EventHandler(this.numericEdit_k3l_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tid="))
+                            else if (zeilen[i].StartsWith("tid="))
                             {
                                 numericEdit_tid.ValueChanged -= new System.EventHandler(this.numericEdit_tid_ValueChanged);
                                 numericEdit_tid.Value = d / GlobalRef.teiler_id;
                                 numericEdit_tid.ValueChanged += new System.EventHandler(this.numericEdit_tid_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tr="))
+                            else if (zeilen[i].StartsWith("tr="))
                             {
                                 numericEdit_tr.ValueChanged -= new System.EventHandler(this.numericEdit_tr_ValueChanged);
                                 numericEdit_tr.Value = d / 10000;
                                 this.button_tr_unendlich.BackColor = System.Drawing.SystemColors.Control;
                                 numericEdit_tr.ValueChanged += new System.EventHandler(this.numericEdit_tr_ValueChanged);
                             }
-                            else if (so[i].StartsWith("kw="))
+                            else if (zeilen[i].StartsWith("kw="))
                             {
                                 numericEdit_kw.ValueChanged -= new System.EventHandler(this.numericEdit_kw_ValueChanged);
                                 numericEdit_kw.Value = d;
                                 numericEdit_kw.ValueChanged += new System.EventHandler(this.numericEdit_kw_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tsidzw="))
+                            else if (zeilen[i].StartsWith("tsidzw="))
                             {
                                 numericEdit_tsidzw.ValueChanged -= new System.EventHandler(this.numericEdit_tsidzw_ValueChanged);
                                 numericEdit_tsidzw.Value = d;
                                 numericEdit_tsidzw.ValueChanged += new System.EventHandler(this.numericEdit_tsidzw_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tsidza="))
+                            else if (zeilen[i].StartsWith("tsidza="))
                             {
                                 numericEdit_tsidza.ValueChanged -= new System.EventHandler(this.numericEdit_tsidza_ValueChanged);
                                 numericEdit_tsidza.Value = d;
                                 numericEdit_tsidza.ValueChanged += new System.EventHandler(this.numericEdit_tsidza_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tsidp="))
+                            else if (zeilen[i].StartsWith("tsidp="))
                             {
                                 numericEdit_tsidp.ValueChanged -= new System.EventHandler(this.numericEdit_tsidp_ValueChanged);
                                 numericEdit_tsidp.Value = d;
                                 numericEdit_tsidp.ValueChanged += new System.EventHandler(this.numericEdit_tsidp_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tsida="))
+                            else if (zeilen[i].StartsWith("tsida="))
                             {
                                 numericEdit_tsida.ValueChanged -= new System.EventHandler(this.numericEdit_tsida_ValueChanged);
                                 numericEdit_tsida.Value = d / GlobalRef.teiler_id;
                                 numericEdit_tsida.ValueChanged += new System.EventHandler(this.numericEdit_tsida_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tzma="))
+                            else if (zeilen[i].StartsWith("tzma="))
                             {
                                 numericEdit_tzma.ValueChanged -= new System.EventHandler(this.numericEdit_tzma_ValueChanged);
                                 numericEdit_tzma.Value = d;
                                 numericEdit_tzma.ValueChanged += new System.EventHandler(this.numericEdit_tzma_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tzme="))
+                            else if (zeilen[i].StartsWith("tzme="))
                             {
                                 numericEdit_tzme.ValueChanged -= new System.EventHandler(this.numericEdit_tzme_ValueChanged);
                                 numericEdit_tzme.Value = d;
                                 numericEdit_tzme.ValueChanged += new System.EventHandler(this.numericEdit_tzme_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tabz="))
+                            else if (zeilen[i].StartsWith("tabz="))
                             {
                                 numericEdit_tabz.ValueChanged -= new System.EventHandler(this.numericEdit_tabz_ValueChanged);
                                 numericEdit_tabz.Value = d;
                                 numericEdit_tabz.ValueChanged += new System.EventHandler(this.numericEdit_tabz_ValueChanged);
                             }
-                            else if (so[i].StartsWith("t1zw="))
+                            else if (zeilen[i].StartsWith("t1zw="))
                             {
                                 numericEdit_t1zw.ValueChanged -= new System.EventHandler(this.numericEdit_t1zw_ValueChanged);
                                 numericEdit_t1zw.Value = d;
                                 numericEdit_t1zw.ValueChanged += new System.EventHandler(this.numericEdit_t1zw_ValueChanged);
                             }
-                            else if (so[i].StartsWith("t1za="))
+                            else if (zeilen[i].StartsWith("t1za="))
                             {
                                 numericEdit_t1za.ValueChanged -= new System.EventHandler(this.numericEdit_t1za_ValueChanged);
                                 numericEdit_t1za.Value = d;
                                 numericEdit_t1za.ValueChanged += new System.EventHandler(this.numericEdit_t1za_ValueChanged);
                             }
-                            else if (so[i].StartsWith("t2zw="))
+                            else if (zeilen[i].StartsWith("t2zw="))
                             {
                                 numericEdit_t2zw.ValueChanged -= new System.EventHandler(this.numericEdit_t2zw_ValueChanged);
                                 numericEdit_t2zw.Value = d;
                                 numericEdit_t2zw.ValueChanged += new System.EventHandler(this.numericEdit_t2zw_ValueChanged);
                             }
-                            else if (so[i].StartsWith("t2za="))
+                            else if (zeilen[i].StartsWith("t2za="))
                             {
                                 numericEdit_t2za.ValueChanged -= new System.EventHandler(this.numericEdit_t2za_ValueChanged);
                                 numericEdit_t2za.Value = d;
                                 numericEdit_t2za.ValueChanged += new System.EventHandler(this.numericEdit_t2za_ValueChanged);
                             }
-                            else if (so[i].StartsWith("tl="))
+                            else if (zeilen[i].StartsWith("tl="))
                             {
                                 if ((n & 1) == 0) this.radioButton_exttrig2_low.Checked = true; else this.radioButton_exttrig2_high.Checked = true;
                                 if ((n & 2) == 0) this.radioButton_ta1_low.Checked = true; else this.radioButton_ta1_high.Checked = true;
                                 if ((n & 4) == 0) this.radioButton_ta2_low.Checked = true; else this.radioButton_ta2_high.Checked = true;
                             }
-                            else if (so[i].StartsWith("trig1sw="))
+                            else if (zeilen[i].StartsWith("trig1sw="))
                             {
                                 numericEdit_trig1sw.ValueChanged -= new System.EventHandler(this.numericEdit_trig1sw_ValueChanged);
                                 numericEdit_trig1sw.Value = d / 1000;
                                 numericEdit_trig1sw.ValueChanged += new System.EventHandler(this.numericEdit_trig1sw_ValueChanged);
                             }
-                            else if (so[i].StartsWith("trig2sw="))
+                            else if (zeilen[i].StartsWith("trig2sw="))
                             {
                                 numericEdit_trig2sw.ValueChanged -= new System.EventHandler(this.numericEdit_trig2sw_ValueChanged);
                                 numericEdit_trig2sw.Value = d / 1000;
                                 numericEdit_trig2sw.ValueChanged += new System.EventHandler(this.numericEdit_trig2sw_ValueChanged);
                             }
-                            else if (so[i].StartsWith("trig="))
+                            else if (zeilen[i].StartsWith("trig="))
                             {
                                 if ((n & 1) != 0) this.radioButton_exttrig2_on.Checked = true; else this.radioButton_exttrig2_off.Checked = true;
                                 if ((n & 2) != 0) this.radioButton_trig1_on.Checked = true; else this.radioButton_trig1_off.Checked = true;
                                 if ((n & 4) != 0) this.radioButton_trig2_on.Checked = true; else this.radioButton_trig2_off.Checked = true;
                             }
 
-                            else if (so[i].StartsWith("exttrig="))
+                            else if (zeilen[i].StartsWith("exttrig="))
                             {
                                 if ((n & 0x0003) == 0x1) this.ledArray_exttrig2_modus1[0].Value = true; else this.ledArray_exttrig2_modus1[0].Value = false;
                                 if ((n & 0x0003) == 0x2) this.ledArray_exttrig2_modus1[1].Value = true; else this.ledArray_exttrig2_modus1[1].Value = false;
@@ -1815,7 +1815,7 @@ namespace Bedienprogramm_Laborsenken_V2x
                                 if (((n & 0x1000) == 0x1000) && ((n & 0x01c0) != 0x0)) this.ledArray_exttrig2_modus6[1].Value = true; else this.ledArray_exttrig2_modus6[1].Value = false;
 
                             }
-                            else if (so[i].StartsWith("trig1="))
+                            else if (zeilen[i].StartsWith("trig1="))
                             {
                                 if ((n & 0x0003) == 0x1) this.ledArray_trig1_modus1[0].Value = true; else this.ledArray_trig1_modus1[0].Value = false;
                                 if ((n & 0x0003) == 0x2) this.ledArray_trig1_modus1[1].Value = true; else this.ledArray_trig1_modus1[1].Value = false;
@@ -1846,7 +1846,7 @@ namespace Bedienprogramm_Laborsenken_V2x
                                 if (((n & 0x1000) == 0x1000) && ((n & 0x01c0) != 0x0)) this.ledArray_trig1_modus6[1].Value = true; else this.ledArray_trig1_modus6[1].Value = false;
 
                             }
-                            else if (so[i].StartsWith("trig2="))
+                            else if (zeilen[i].StartsWith("trig2="))
                             {
                                 if ((n & 0x0003) == 0x1) this.ledArray_trig2_modus1[0].Value = true; else this.ledArray_trig2_modus1[0].Value = false;
                                 if ((n & 0x0003) == 0x2) this.ledArray_trig2_modus1[1].Value = true; else this.ledArray_trig2_modus1[1].Value = false;
@@ -1879,7 +1879,7 @@ namespace Bedienprogramm_Laborsenken_V2x
 						}
                     }
                 }
-                else s = so[i];
+                else s_empfangen = zeilen[i];
             }//end for, alle_Strings
         }
     }

@@ -6,7 +6,7 @@ namespace Bedienprogramm_Laborsenken_V2x
 {
     public partial class Form2 : Form
     {
-        private string s;
+        private string s_empfangen;
         private string s_senden;
         private int zaehler_timer1;
         private int fehler_kommunikation;
