@@ -423,7 +423,6 @@ namespace Bedienprogramm_Laborsenken_V2x
             {
                 this.panel_umess.Visible = true;
                 this.checkBox_umess.Enabled = true;
-                this.checkBox_umess.Enabled = true;
             }
 
             // This also enables curves 2 and 3 and the times tzma, tzme and tabz, which are then
@@ -433,11 +432,6 @@ namespace Bedienprogramm_Laborsenken_V2x
                 this.panel_istwerte_aktion.Visible = true;
                 this.panel_kurve_2_3.Enabled = true;
                 this.panel_aktion5.Enabled = true;
-                this.checkBox_uist.Enabled = true;
-                this.checkBox_iist.Enabled = true;
-                this.radioButton_kurve2.Enabled = true;
-                this.radioButton_kurve3.Enabled = true;
-
                 this.checkBox_uist.Enabled = true;
                 this.checkBox_iist.Enabled = true;
                 this.radioButton_kurve2.Enabled = true;
@@ -458,8 +452,6 @@ namespace Bedienprogramm_Laborsenken_V2x
             {
                 this.groupBox_trigout_level.Visible = true;
                 this.panel_trigger_aus_zeiten.Visible = true;
-                this.checkBox_trigout1.Enabled = true;
-                this.checkBox_trigout2.Enabled = true;
                 this.checkBox_trigout1.Enabled = true;
                 this.checkBox_trigout2.Enabled = true;
                 this.t1zw_abfragen = true;
